@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Game
+{
+	[ProtoContract]
+	[Serializable]
+	public class AppTimedOrderMessage : ProtobufMessage
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Belsavel.Core.ChangeEvents
+{
+	public interface IChangeEvent
+	{
+		ChangeEventMessage ChangeEventMessage { get; }
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.OrderBoard
+{
+	[ProtoContract]
+	[Serializable]
+	public class OrderMessage : ProtobufMessage
+	{
+	}
+}

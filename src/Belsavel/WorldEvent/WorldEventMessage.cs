@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.WorldEvent
+{
+	[ProtoContract]
+	[Serializable]
+	public class WorldEventMessage : ProtobufMessage
+	{
+	}
+}
