@@ -5,5 +5,6 @@ namespace Belsavel.Core
 	/// </summary>
 	public interface ISerializableByteArray
 	{
+		byte[] ToByteArray();
 	}
 }
