@@ -42,7 +42,7 @@ namespace Belsavel.Game {
 			}
 			else
 			{
-				return _baseMessage.queueSlotUnlockCost.favorCost;
+				return BaseGlobalCraftQueue.queueSlotUnlockCost.favorCost;
 			}
 		}
 		#endregion // Custom Methods

@@ -20,6 +20,9 @@ namespace Belsavel.Game.Tests
 
 			var noSchedule = new AppGlobalCraftQueueMessage { _baseMessage = queue._baseMessage };
 			Assert.Equal(10, noSchedule.UnlockSlotFavorCost(2));
+
+			var noBase = RoundTrip.Of(new AppGlobalCraftQueueMessage { requiredCityHallLevel = 4 });
+			Assert.Equal(0, noBase.UnlockSlotFavorCost(3));
 		}
 
 		[Fact]

@@ -11,7 +11,7 @@ namespace Belsavel.GlobalCraftQueue
 		/// <summary>
 		/// The cost of unlocking a queue slot that the app's schedule does not name.
 		/// </summary>
-		[ProtoMember(1)] public CostMessage queueSlotUnlockCost;
+		[ProtoMember(1)] public CostMessage queueSlotUnlockCost = new CostMessage();
 	}
 
 	[ProtoContract]
