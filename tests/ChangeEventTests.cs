@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Belsavel.Game.Tests
 {
-	/// <summary>Jobs 7 to 10: the change events sent to the game server.</summary>
+	/// <summary>The change events sent to the game server.</summary>
 	public class ChangeEventTests
 	{
 		static UserRepairOrderSetStageMessage Stage()

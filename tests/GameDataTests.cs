@@ -10,7 +10,7 @@ using Belsavel.Game.WorldEvent;
 
 namespace Belsavel.Game.Tests
 {
-	/// <summary>Job 1: game data messages round-trip by wire tag.</summary>
+	/// <summary>Game data messages round-trip by wire tag.</summary>
 	public class GameDataTests
 	{
 		[Fact]
@@ -97,7 +97,7 @@ namespace Belsavel.Game.Tests
 		}
 	}
 
-	/// <summary>Job 2: [ProtoContractTemplate] dictionaries and lists, on their own and as fields.</summary>
+	/// <summary>[ProtoContractTemplate] dictionaries and lists, on their own and as fields.</summary>
 	public class TemplateTests
 	{
 		[Fact]

@@ -6,7 +6,7 @@ using Belsavel.Items;
 
 namespace Belsavel.Game.Tests
 {
-	/// <summary>Jobs 3 to 5: the logic the game data messages carry.</summary>
+	/// <summary>The logic the game data messages carry.</summary>
 	public class GameLogicTests
 	{
 		[Fact]

@@ -5,7 +5,7 @@ using Belsavel.Game.TimedOrderset;
 
 namespace Belsavel.Game.Tests
 {
-	/// <summary>Job 6: API requests carry their endpoint name and markers on the wire.</summary>
+	/// <summary>API requests carry their endpoint name and markers on the wire.</summary>
 	public class RequestTests
 	{
 		[Fact]

@@ -5,7 +5,7 @@ using Belsavel.Game.Trade.ChangeEvents;
 
 namespace Belsavel.Game.Tests
 {
-	/// <summary>Job 11: trade listings and trade change events.</summary>
+	/// <summary>Trade listings and trade change events.</summary>
 	public class TradeTests
 	{
 		[Fact]
