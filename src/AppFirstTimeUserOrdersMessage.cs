@@ -12,11 +12,11 @@ namespace Belsavel.Game {
 		// Returns the orders for a business type, or an empty list if none exist.
 		public List<AppFirstTimeUserOrderMessage> GetFirstTimeUserOrdersForBusinessType(int businessItemId)
 		{
-			AppFirstTimeUserOrdersPerBusinessMessage retVariable = null;
+			AppFirstTimeUserOrdersPerBusinessMessage ordersPerBusiness = null;
 			// On a hit this returns the stored list itself, so changes to it change this message.
-			if(data.TryGetValue(businessItemId, out retVariable))
+			if(data.TryGetValue(businessItemId, out ordersPerBusiness))
 			{
-				return retVariable.Orders;
+				return ordersPerBusiness.Orders;
 			}
 			
 			// A fresh list is built on each miss, and items added to it are not kept.
