@@ -18,12 +18,12 @@ namespace Belsavel.Game.ChangeEvents {
         [ProtoMember(1, IsRequired = true, Name = "changeEventMessage")]
         public ChangeEventMessage ChangeEventMessage { get; set; }
     
-        [ProtoMember(2)]
-        public string orderHash;
-
         /// <summary>
         /// The order hash is never set by Initialize and stays null unless assigned directly.
         /// </summary>
+        [ProtoMember(2)]
+        public string orderHash;
+
         [ProtoMember(3)]
         public UInt64 cellId;
         
